@@ -10,8 +10,7 @@ namespace com.bravelin.projects.coins_and_platforms.configurations {
         /// scene object.
         /// </summary>
         static CustomInitializeOnLoad() {
-            EditorApplication.playmodeStateChanged = EditorApplication.playmodeStateChanged +
-                                                     onPlaymodeStateChanged;
+            EditorApplication.playmodeStateChanged += onPlaymodeStateChanged;
         }
         private void Start() {
             
