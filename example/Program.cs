@@ -14,7 +14,7 @@ RuntimeHelpers.RunClassConstructor(typeof(CustomInitializeOnLoad).TypeHandle);
 foreach (bool playing in new[] { true, false }) {
     EditorApplication.isPlayingOrWillChangePlaymode = playing;
     EditorApplication.playmodeStateChanged();
-    Console.WriteLine($"playing {playing}: stopping {CustomInitializeOnLoad._isThePlayModeStopping()}");
+    Console.WriteLine($"playing {playing}: stopping {CustomInitializeOnLoad.isThePlayModeStopping()}");
 }
 
 SnapMeComponent tile = new SnapMeComponent();

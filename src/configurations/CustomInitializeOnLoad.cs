@@ -20,7 +20,7 @@ namespace com.bravelin.projects.coins_and_platforms.configurations {
         /// <summary>
         /// True only when not paused, playing, changing play mode or compiling.
         /// </summary>
-        public static bool _isThePlayModeStopping() {
+        public static bool isThePlayModeStopping() {
             if (EditorApplication.isPaused
                 || EditorApplication.isPlayingOrWillChangePlaymode
                 || EditorApplication.isCompiling) {
@@ -29,7 +29,7 @@ namespace com.bravelin.projects.coins_and_platforms.configurations {
             return true;
         }
         public static void onPlaymodeStateChanged() {
-            if (_isThePlayModeStopping()) {
+            if (isThePlayModeStopping()) {
 
             }
         }
